@@ -13,5 +13,6 @@ check() { # expected line, then parameters
 	if grep -qxF -- "$want" <<<"$got"; then ((p++)); else ((f++)); echo "FAIL: no '$want' in: $got"; fi
 }
 check 'Param #1: [two words] ' one 'two words'
+check '{ THE COMMAND LINE IS EMPTY }'
 echo "$p passed, $f failed"
 ((f == 0))

@@ -25,9 +25,7 @@ namespace DummyInstaller {
 			}
 			else
 			{
-				// AppendLine does no formatting, so the doubled braces appear literally in the
-				// message.
-				sb.AppendLine("{{ THE COMMAND LINE IS EMPTY }}");
+				sb.AppendLine("{ THE COMMAND LINE IS EMPTY }");
 			}
 
 			MessageBox.Show( sb.ToString(), "Dummy Installer" );
